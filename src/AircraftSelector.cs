@@ -146,6 +146,7 @@ namespace FsxTraffCreator
                     aircraft.isAi = isAi;
                     aircraft.aircraftType = FindModel(aircraft.model.Trim());
 
+                    SetModelIndex(aircraft);
                     aircrafts.Add(aircraft);
                 }
             }
