@@ -13,29 +13,26 @@ namespace INIClass
     {
         private readonly string fileName;
 
+        // The file is parsed once: a caller reads many keys of one file through one instance.
+        private readonly IniData data;
+
         public cIni(string fileName)
         {
             this.fileName = fileName;
+            data = File.Exists(fileName) ? Parser().ReadFile(fileName, Encoding.Default) : new IniDataCaseInsensitive();
         }
 
         public string ReadValue(string section, string key, string defaultValue = "")
         {
-            if (!File.Exists(fileName)) return defaultValue;
-            var sectionData = Read().Sections.GetSectionData(section);
+            var sectionData = data.Sections.GetSectionData(section);
             var keyData = sectionData == null ? null : sectionData.Keys.GetKeyData(key);
             return keyData == null ? defaultValue : keyData.Value.Trim();
         }
 
         public void WriteValue(string section, string key, string value)
         {
-            var data = File.Exists(fileName) ? Read() : new IniDataCaseInsensitive();
             data[section][key] = value;
             Parser().WriteFile(fileName, data, Encoding.Default);
-        }
-
-        private IniData Read()
-        {
-            return Parser().ReadFile(fileName, Encoding.Default);
         }
 
         private static FileIniDataParser Parser()
