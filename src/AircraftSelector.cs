@@ -72,12 +72,13 @@ namespace FsxTraffCreator
 
             object path = "";
             RegistryKey appKey = Registry.CurrentUser;
-            // CreateSubKey opens the key, creating it if absent, so key is not null; a missing
-            // AppPath value then returns null.
-            var key = appKey.CreateSubKey(@"Software\Microsoft\Microsoft Games\Flight Simulator\10.0");
-
-            // если не определился в регистри то симулятор не установлен
-            path = key.GetValue("AppPath");
+            // OpenSubKey gives null for a missing key, and path is then null as for a missing
+            // AppPath value.
+            using (var key = appKey.OpenSubKey(@"Software\Microsoft\Microsoft Games\Flight Simulator\10.0"))
+            {
+                // если не определился в регистри то симулятор не установлен
+                path = key?.GetValue("AppPath");
+            }
             if (path == null) return;
 
             // получить папку со всеми воздушными судами
@@ -160,39 +161,38 @@ namespace FsxTraffCreator
         {
             aircraftTypes.Clear();
 
-            var sr = new System.IO.StreamReader(Vars.AircraftTypesFileName, System.Text.Encoding.Default);
-
-            while (sr.Peek() >= 0)
+            using (var sr = new System.IO.StreamReader(Vars.AircraftTypesFileName, System.Text.Encoding.Default))
             {
-                var line = sr.ReadLine().Trim();
+                while (sr.Peek() >= 0)
+                {
+                    var line = sr.ReadLine().Trim();
 
-                if (line.Length == 0) continue;
-                if (line[0] == '#') continue;
+                    if (line.Length == 0) continue;
+                    if (line[0] == '#') continue;
 
-                // Tabs are stripped so tab-aligned columns in the file do not end up inside field
-                // values.
-                line = line.Replace("\t", "");
-                // Each data line needs at least nine comma-separated fields, or the indexing below
-                // throws; the tenth field, the registration prefix, is optional.
-                var n = line.Split(new[] {","}, StringSplitOptions.None);
+                    // Tabs are stripped so tab-aligned columns in the file do not end up inside field
+                    // values.
+                    line = line.Replace("\t", "");
+                    // Each data line needs at least nine comma-separated fields, or the indexing below
+                    // throws; the tenth field, the registration prefix, is optional.
+                    var n = line.Split(new[] {","}, StringSplitOptions.None);
 
-                var aircraftType = new AircraftType();
+                    var aircraftType = new AircraftType();
 
-                aircraftType.airType = n[0].Trim();
-                aircraftType.minAlt = n[1].Trim();
-                aircraftType.maxAlt = n[2].Trim();
-                aircraftType.minRange = n[3].Trim();
-                aircraftType.maxRange = n[4].Trim();
-                aircraftType.minRwyLen = n[5].Trim();
-                aircraftType.runwayTypes = n[6].Trim();
-                aircraftType.radius = n[7].Trim();
-                aircraftType.parkingTypes = n[8].Trim();
-                if (n.Length > 9) aircraftType.regPrefix = n[9].Trim();
+                    aircraftType.airType = n[0].Trim();
+                    aircraftType.minAlt = n[1].Trim();
+                    aircraftType.maxAlt = n[2].Trim();
+                    aircraftType.minRange = n[3].Trim();
+                    aircraftType.maxRange = n[4].Trim();
+                    aircraftType.minRwyLen = n[5].Trim();
+                    aircraftType.runwayTypes = n[6].Trim();
+                    aircraftType.radius = n[7].Trim();
+                    aircraftType.parkingTypes = n[8].Trim();
+                    if (n.Length > 9) aircraftType.regPrefix = n[9].Trim();
 
-                aircraftTypes.Add(aircraftType);
+                    aircraftTypes.Add(aircraftType);
+                }
             }
-
-            sr.Close();
         }
 
         /// <summary>

@@ -50,24 +50,28 @@ namespace FsxTraffCreator
 
         private void btnSelectAircraft_Click(object sender, EventArgs e)
         {
-            frmAircraft frm = new frmAircraft();
-            if (frm.ShowDialog() == DialogResult.Cancel) return;
-            selAircraft = new Aircraft();
-            selAircraft.title = frm.selectedAir;
-            selAircraft.speed = (Convert.ToDouble(frm.selectedAirSpeed) * 1.85f).ToString("F0");
-            selAircraft.FL = frm.selectedAirFL;
-            selAircraft.aircraftType = frm.selectedAirObject.aircraftType;
-            selAircraft.modelIndex = frm.selectedAirObject.modelIndex;
-            btnSelectAircraft.Text = "Самолет: " + selAircraft.title;
+            using (frmAircraft frm = new frmAircraft())
+            {
+                if (frm.ShowDialog() == DialogResult.Cancel) return;
+                selAircraft = new Aircraft();
+                selAircraft.title = frm.selectedAir;
+                selAircraft.speed = (Convert.ToDouble(frm.selectedAirSpeed) * 1.85f).ToString("F0");
+                selAircraft.FL = frm.selectedAirFL;
+                selAircraft.aircraftType = frm.selectedAirObject.aircraftType;
+                selAircraft.modelIndex = frm.selectedAirObject.modelIndex;
+                btnSelectAircraft.Text = "Самолет: " + selAircraft.title;
+            }
         }
 
         private void btnSelectDeparture_Click(object sender, EventArgs e)
         {
-            frmAirport frm = new frmAirport();
-            frm.ShowCheck = false;
-            if (frm.ShowDialog() == DialogResult.Cancel) return;
-            depICAO = frm.selectedICAO;
-            btnSelectDeparture.Text = "Отправление: " + depICAO;
+            using (frmAirport frm = new frmAirport())
+            {
+                frm.ShowCheck = false;
+                if (frm.ShowDialog() == DialogResult.Cancel) return;
+                depICAO = frm.selectedICAO;
+                btnSelectDeparture.Text = "Отправление: " + depICAO;
+            }
         }
 
         #region Обработка tvICAO

@@ -114,10 +114,8 @@ namespace FsxTraffCreator
 
         private void FillExpandedTreeNode(TreeNode tn1)
         {
-            // More than one child means the node is already filled. A country with exactly one
-            // airport cannot be told from the placeholder and is rebuilt on each expand, with the
-            // same result.
-            if (tn1.Nodes.Count > 1) return;
+            // Only the placeholder, a single child with no Tag, means the node is not filled yet.
+            if (tn1.Nodes.Count > 1 || tn1.Nodes[0].Tag != null) return;
             
             tvICAO.BeginUpdate();
             AirportData[] cc = new AirportData[Airports.airportList.Values.Count];
@@ -131,6 +129,8 @@ namespace FsxTraffCreator
                 {
                     TreeNode tn2 = tn1.Nodes.Add(cc[c].Icao, cc[c].City + "   (" + cc[c].Name + " - " + cc[c].Icao + ")");
                     tn2.Tag = cc[c].Icao;
+                    // A country checked before its first expand passes its check on to its airports.
+                    tn2.Checked = tn1.Checked;
                 }
             }
 
@@ -179,14 +179,14 @@ namespace FsxTraffCreator
 		}
 
         /// <summary>
-        /// Returns the first top-level node whose text contains the country name, ignoring case, or
-        /// null if there is none.
+        /// Returns the first top-level node whose text is the country name, ignoring case and
+        /// surrounding spaces, or null if there is none.
         /// </summary>
         private TreeNode GetCountryLevel(string country)  
         {
             foreach (TreeNode tn in tvICAO.Nodes)
             {
-                if (tn.Text.ToLower().IndexOf(country.ToLower()) > -1)
+                if (tn.Text.ToLower().Trim() == country.ToLower().Trim())
                 {
                     return tn;
                 }

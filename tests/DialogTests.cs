@@ -26,20 +26,38 @@ namespace FsxTraffCreator.Tests
         {
             var frm = new frmAirport();
             frm.ShowCheck = false;
+            // Added after the file is read on Load: "Sudan" sorts after "South Sudan", which holds it.
+            frm.Load += (s, e) =>
+            {
+                Airports.airportList.Add("HJJJ", new AirportData { Icao = "HJJJ", Name = "Juba", City = "Juba", Country = "South Sudan" });
+                Airports.airportList.Add("HSSK", new AirportData { Icao = "HSSK", Name = "Khartoum", City = "Khartoum", Country = "Sudan" });
+                Airports.airportList.Add("HSPN", new AirportData { Icao = "HSPN", Name = "New", City = "Port Sudan", Country = "Sudan" });
+            };
             frm.Show();
             UI.Pump();
             var tree = UI.Get<TreeView>(frm, "tvICAO");
             var select = UI.Get<Button>(frm, "btnSelect");
-            Assert.Equal(new[] { "Finland", "France", "Germany", "Russia" },
+            Assert.Equal(new[] { "Finland", "France", "Germany", "Russia", "South Sudan", "Sudan" },
                 tree.Nodes.Cast<TreeNode>().Select(n => n.Text));
 
             tree.SelectedNode = tree.Nodes[0];
             select.PerformClick();
             Assert.True(frm.Visible);
 
-            UI.Get<TextBox>(frm, "tbFind").Text = "Munich";
-            UI.Get<Button>(frm, "btnFind").PerformClick();
-            Assert.Equal("EDDM", tree.SelectedNode.Tag);
+            // Helsinki is Finland's only airport: selecting it expands Finland, which must keep it.
+            foreach (var find in new[] { "Khartoum", "Helsinki", "Munich" })
+            {
+                UI.Get<TextBox>(frm, "tbFind").Text = find;
+                UI.Get<Button>(frm, "btnFind").PerformClick();
+                Assert.Equal(find, ((AirportData)Airports.airportList[tree.SelectedNode.Tag]).City);
+            }
+
+            // A country checked before its first expand checks the airports that the expand adds.
+            frm.ShowCheck = true;
+            var france = tree.Nodes[1];
+            france.Checked = true;
+            france.Expand();
+            Assert.Equal(new[] { true, true, true }, france.Nodes.Cast<TreeNode>().Select(n => n.Checked));
             select.PerformClick();
             Assert.Equal(DialogResult.OK, frm.DialogResult);
             Assert.Equal("EDDM", frm.selectedICAO);
