@@ -114,8 +114,9 @@ namespace FsxTraffCreator
 
         private void FillExpandedTreeNode(TreeNode tn1)
         {
-            // Only the placeholder, a single child with no Tag, means the node is not filled yet.
-            if (tn1.Nodes.Count > 1 || tn1.Nodes[0].Tag != null) return;
+            // A filled country starts with an airport, which carries its ICAO in Tag; the
+            // placeholder has none.
+            if (tn1.Nodes[0].Tag != null) return;
             
             tvICAO.BeginUpdate();
             AirportData[] cc = new AirportData[Airports.airportList.Values.Count];
