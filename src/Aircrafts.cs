@@ -70,11 +70,10 @@ namespace FsxTraffCreator
             // Requires fLoad to be open; after CloseWindow it is null until ShowWindow runs again.
             fLoad.UpdateText("Подготовка к сканированию...");
 
-            object path = "";
-            RegistryKey appKey = Registry.CurrentUser;
+            object path;
             // OpenSubKey gives null for a missing key, and path is then null as for a missing
             // AppPath value.
-            using (var key = appKey.OpenSubKey(@"Software\Microsoft\Microsoft Games\Flight Simulator\10.0"))
+            using (var key = Registry.CurrentUser.OpenSubKey(@"Software\Microsoft\Microsoft Games\Flight Simulator\10.0"))
             {
                 // если не определился в регистри то симулятор не установлен
                 path = key?.GetValue("AppPath");
@@ -84,15 +83,13 @@ namespace FsxTraffCreator
             // получить папку со всеми воздушными судами
             var simulator = path.ToString();
             var dir = simulator + "\\SimObjects\\" + folder;
-            var exists = System.IO.Directory.Exists(dir);
-
-            if (!exists) return;
+            if (!System.IO.Directory.Exists(dir)) return;
 
             // найти все директории конфигурации самолетов
-            var directories = System.IO.Directory.GetFiles(dir, "aircraft.cfg", System.IO.SearchOption.AllDirectories);
+            var cfgFiles = System.IO.Directory.GetFiles(dir, "aircraft.cfg", System.IO.SearchOption.AllDirectories);
             var count = 0;
 
-            foreach (var directory in directories)
+            foreach (var cfgFile in cfgFiles)
             {
                 // Pumps the Windows message loop so the progress window can repaint during this
                 // blocking scan; any UI event handler may run here, re-entering this code.
@@ -100,29 +97,28 @@ namespace FsxTraffCreator
                 count++;
 
                 var text = "Папка " + folder + "\r\n";
-                text += "Сканируется " + count + " из " + directories.Length + " установленных самолетов";
+                text += "Сканируется " + count + " из " + cfgFiles.Length + " установленных самолетов";
                 fLoad.UpdateText(text);
 
-                var fi = System.IO.Path.GetDirectoryName(directory) ?? "";
-                var typeDirs = System.IO.Directory.GetFiles(fi, "soundai.cfg", System.IO.SearchOption.AllDirectories);
+                var aircraftDir = System.IO.Path.GetDirectoryName(cfgFile) ?? "";
+                var soundFiles = System.IO.Directory.GetFiles(aircraftDir, "soundai.cfg", System.IO.SearchOption.AllDirectories);
 
                 // A livery counts as AI traffic when any soundai.cfg exists at or below its
                 // aircraft.cfg folder.
                 var isAi = true;
-                if (typeDirs.Length == 0)
+                if (soundFiles.Length == 0)
                 {
                     // если отсутствует файл soundai.cfg, то воздушное судно не является ИИ
                     isAi = false;
                 }
 
-                var doc = new INIClass.cIni(directory);
+                var doc = new INIClass.cIni(cfgFile);
 
-                var name = doc.ReadValue("GENERAL", "Category", "any");
                 var speed = doc.ReadValue("Reference Speeds", "cruise_speed", "350");
 
-                // Keeps only the leading number, e.g. "450.5 knots" becomes "450" after the space
-                // cut and then "450" stays; "450.5" alone becomes "450". A space or dot at
-                // position 0 is left in place.
+                // Keeps only the leading number, e.g. "450.5 knots" becomes "450.5" after the space
+                // cut and then "450"; "450.5" alone becomes "450". A space or dot at position 0 is
+                // left in place.
                 if (speed.IndexOf(" ") > 0) speed = speed.Remove(speed.IndexOf(" "));
                 if (speed.IndexOf(".") > 0) speed = speed.Remove(speed.IndexOf("."));
 
@@ -137,10 +133,8 @@ namespace FsxTraffCreator
                     // An empty title marks a missing section, so no Aircraft is created for it.
                     if (title == "") continue;
 
-                    var atcId = doc.ReadValue("FLTSIM." + i, "atc_id", "");
-
                     var aircraft = new Aircraft();
-                    aircraft.atc_id = atcId; 
+                    aircraft.atc_id = doc.ReadValue("FLTSIM." + i, "atc_id", "");
                     aircraft.model = model;
                     aircraft.title = title;
                     aircraft.speed = speed;
