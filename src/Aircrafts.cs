@@ -139,7 +139,7 @@ namespace FsxTraffCreator
                     aircraft.title = title;
                     aircraft.speed = speed;
                     aircraft.isAi = isAi;
-                    aircraft.aircraftType = FindModel(aircraft.model.Trim());
+                    aircraft.aircraftType = FindAircraftType(aircraft.model.Trim());
 
                     SetModelIndex(aircraft);
                     aircrafts.Add(aircraft);
@@ -195,11 +195,8 @@ namespace FsxTraffCreator
         /// </summary>
         /// <param name="model">aircraft model type to search for</param>
         /// <returns>an instance of aircraft type</returns>
-        private static AircraftType FindModel(string model)
+        private static AircraftType FindAircraftType(string model)
         {
-            // the first aircraft type is used when no type matches the model
-
-            var aType = aircraftTypes[0];
             foreach (var type in aircraftTypes)
             {
                 // Hyphens are removed from the model before matching, so "B-737" matches a type
@@ -210,9 +207,9 @@ namespace FsxTraffCreator
                     return type;
             }
 
-            // Falls back to the first loaded type; LoadAircraftTypes must have filled the list
-            // first, otherwise indexing an empty list throws.
-            return aType;
+            // the first aircraft type is used when no type matches the model
+            // (LoadAircraftTypes must have filled the list first, otherwise indexing it throws)
+            return aircraftTypes[0];
         }
     }
 
