@@ -169,20 +169,20 @@ namespace FsxTraffCreator
                     line = line.Replace("\t", "");
                     // Each data line needs at least nine comma-separated fields, or the indexing below
                     // throws; the tenth field, the registration prefix, is optional.
-                    var n = line.Split(new[] {","}, StringSplitOptions.None);
+                    var fields = line.Split(new[] {","}, StringSplitOptions.None);
 
                     var aircraftType = new AircraftType();
 
-                    aircraftType.airType = n[0].Trim();
-                    aircraftType.minAlt = n[1].Trim();
-                    aircraftType.maxAlt = n[2].Trim();
-                    aircraftType.minRange = n[3].Trim();
-                    aircraftType.maxRange = n[4].Trim();
-                    aircraftType.minRwyLen = n[5].Trim();
-                    aircraftType.runwayTypes = n[6].Trim();
-                    aircraftType.radius = n[7].Trim();
-                    aircraftType.parkingTypes = n[8].Trim();
-                    if (n.Length > 9) aircraftType.regPrefix = n[9].Trim();
+                    aircraftType.airType = fields[0].Trim();
+                    aircraftType.minAlt = fields[1].Trim();
+                    aircraftType.maxAlt = fields[2].Trim();
+                    aircraftType.minRange = fields[3].Trim();
+                    aircraftType.maxRange = fields[4].Trim();
+                    aircraftType.minRwyLen = fields[5].Trim();
+                    aircraftType.runwayTypes = fields[6].Trim();
+                    aircraftType.radius = fields[7].Trim();
+                    aircraftType.parkingTypes = fields[8].Trim();
+                    if (fields.Length > 9) aircraftType.regPrefix = fields[9].Trim();
 
                     aircraftTypes.Add(aircraftType);
                 }

@@ -35,13 +35,13 @@ namespace FSXWeather2
             {
                 if (line.Trim().Length == 0) continue;
 
-                var n = line.Split(',');
+                var fields = line.Split(',');
 
                 var airport = new AirportData();
-                airport.Icao = n[0].Trim();
-                airport.Name = n[1].Trim();
-                airport.City = n[2].Trim();
-                airport.Country = n[3].Trim();
+                airport.Icao = fields[0].Trim();
+                airport.Name = fields[1].Trim();
+                airport.City = fields[2].Trim();
+                airport.Country = fields[3].Trim();
 
                 list[airport.Icao] = airport;
             }
