@@ -1,8 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
-using Microsoft.Win32;
-using FSXWeather2;
 using INIClass;
 
 namespace FsxTraffCreator
@@ -36,28 +34,28 @@ namespace FsxTraffCreator
 			cIni ini = new cIni(Application.StartupPath + "\\state.ini");
             // Only "Maximized" is restored. Any other stored state leaves the window as the
             // designer set it.
-            string state1 = ini.ReadValue("STATES", "frmMain", frmMain.WindowState.ToString());
-			if (state1 == "Maximized") frmMain.WindowState = FormWindowState.Maximized;
+            string state = ini.ReadValue("STATES", "frmMain", frmMain.WindowState.ToString());
+			if (state == "Maximized") frmMain.WindowState = FormWindowState.Maximized;
 			// Convert.ToInt32 throws FormatException if the stored value is not an integer.
 			sleepMinutes = Convert.ToInt32(ini.ReadValue("STATES", "sleepMinutes", sleepMinutes.ToString()));
         }
 
-        public static List<string> GetCFGFile()
+        public static List<string> GetSimObjectFolders()
         {
-			string cfgFileName = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Microsoft\" + "FSX" + @"\" + "fsx.cfg";
+			string cfgFileName = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData) + @"\Microsoft\FSX\fsx.cfg";
 			cIni ini = new cIni(cfgFileName);
-			List<string> path = new List<string>();
+			List<string> folders = new List<string>();
 			// Probes SimObjectPaths.0 to SimObjectPaths.98. Keys that read back empty are skipped,
 			// so gaps in the numbering do not end the scan.
 			for (int i = 0; i < 99; i++)
 			{
-			    string fp = ini.ReadValue("Main", "SimObjectPaths." + i.ToString());
-				if (fp.Length == 0) continue;
+			    string simObjectPath = ini.ReadValue("Main", "SimObjectPaths." + i.ToString());
+				if (simObjectPath.Length == 0) continue;
 				// Removes every "SimObjects\" occurrence, e.g. "SimObjects\Airplanes" becomes
 				// "Airplanes".
-				path.Add(fp.Replace("SimObjects\\", ""));
+				folders.Add(simObjectPath.Replace("SimObjects\\", ""));
 			}
-			return path;
+			return folders;
         }
   
     }

@@ -23,7 +23,7 @@ namespace FsxTraffCreator
         {
             Aircrafts.LoadAircraftTypes();
             Aircrafts.ShowWindow();
-            foreach (string folder in Vars.GetCFGFile())
+            foreach (string folder in Vars.GetSimObjectFolders())
                 Aircrafts.FindAircraft(folder);
             Aircrafts.CloseWindow();
         }

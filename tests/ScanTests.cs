@@ -9,7 +9,7 @@ namespace FsxTraffCreator.Tests
         [Fact]
         public void EveryLiveryOfTheStandInBecomesAnAircraft()
         {
-            var folders = Vars.GetCFGFile();
+            var folders = Vars.GetSimObjectFolders();
             Assert.Equal(new[] { "Airplanes", "Rotorcraft", "Boats" }, folders);
 
             Aircrafts.aircrafts.Clear();
