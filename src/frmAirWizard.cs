@@ -1,7 +1,6 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.Drawing.Drawing2D;
 using System.Windows.Forms;
 using FSXWeather2;
 
@@ -38,11 +37,11 @@ namespace FsxTraffCreator
         {
             // Only second-level (airport) nodes are read. Country nodes carry no Tag, and their
             // checked state is not collected. ICAOs are added in tree order.
-            foreach (TreeNode tn in tvICAO.Nodes)
-                foreach (TreeNode tn1 in tn.Nodes)
+            foreach (TreeNode countryNode in tvICAO.Nodes)
+                foreach (TreeNode airportNode in countryNode.Nodes)
                 {
-                    if (!tn1.Checked) continue;
-                    selArrICAOs.Add(tn1.Tag.ToString());
+                    if (!airportNode.Checked) continue;
+                    selArrICAOs.Add(airportNode.Tag.ToString());
                 }
             DialogResult = DialogResult.OK;
             Close();
@@ -108,11 +107,10 @@ namespace FsxTraffCreator
                 return;
             }
             tvICAO.BeginUpdate();
-            List<string> countries = new List<string>();
-            AirportData[] cc = new AirportData[Airports.airportList.Values.Count];
-            Airports.airportList.Values.CopyTo(cc, 0);
+            AirportData[] airports = new AirportData[Airports.airportList.Values.Count];
+            Airports.airportList.Values.CopyTo(airports, 0);
             string prevCountry = "";
-            TreeNode tn1 = new TreeNode();
+            TreeNode countryNode = new TreeNode();
             // A new country node starts whenever the country differs, case-insensitively, from the
             // previous record. A country gets a single node only if its airports are adjacent in
             // airportList order.
@@ -120,17 +118,17 @@ namespace FsxTraffCreator
             {
                 // Keeps the form painting while a large list is added.
                 Application.DoEvents();
-                if (prevCountry != cc[i].Country.ToLower())
+                if (prevCountry != airports[i].Country.ToLower())
                 {
-                    string cnt = cc[i].Country;
-                    tn1 = tvICAO.Nodes.Add(cnt, cnt);
-                    prevCountry = cc[i].Country.ToLower();
+                    string country = airports[i].Country;
+                    countryNode = tvICAO.Nodes.Add(country, country);
+                    prevCountry = airports[i].Country.ToLower();
                 }
 
-                if (cc[i].Country.ToLower().Trim() == prevCountry.ToLower().Trim())
+                if (airports[i].Country.ToLower().Trim() == prevCountry.ToLower().Trim())
                 {
-                    TreeNode tn2 = tn1.Nodes.Add(cc[i].Icao, cc[i].City + "   (" + cc[i].Name + " - " + cc[i].Icao + ")");
-                    tn2.Tag = cc[i].Icao;
+                    TreeNode airportNode = countryNode.Nodes.Add(airports[i].Icao, airports[i].City + "   (" + airports[i].Name + " - " + airports[i].Icao + ")");
+                    airportNode.Tag = airports[i].Icao;
                 }
             }
 

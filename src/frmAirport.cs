@@ -58,25 +58,24 @@ namespace FsxTraffCreator
                 return;
             }
             tvICAO.BeginUpdate();
-            List<string> countries = new List<string>();
-            AirportData[] cc = new AirportData[Airports.airportList.Values.Count];
-            Airports.airportList.Values.CopyTo(cc, 0);
+            AirportData[] airports = new AirportData[Airports.airportList.Values.Count];
+            Airports.airportList.Values.CopyTo(airports, 0);
             string prevCountry = "";
-            TreeNode tn1 = new TreeNode();
+            TreeNode countryNode = new TreeNode();
             for (int i = 0; i < Airports.airportList.Values.Count; i++)
 			{
 				Application.DoEvents();
-                if (prevCountry != cc[i].Country.ToLower())
+                if (prevCountry != airports[i].Country.ToLower())
                 {
-                    string cnt = cc[i].Country;
-                    tn1 = tvICAO.Nodes.Add(cnt, cnt);
-                    prevCountry = cc[i].Country.ToLower();
+                    string country = airports[i].Country;
+                    countryNode = tvICAO.Nodes.Add(country, country);
+                    prevCountry = airports[i].Country.ToLower();
                 }
 
-                if (cc[i].Country.ToLower().Trim() == prevCountry.ToLower().Trim())
+                if (airports[i].Country.ToLower().Trim() == prevCountry.ToLower().Trim())
                 {
-                    TreeNode tn2 = tn1.Nodes.Add(cc[i].Icao, cc[i].City + "   (" + cc[i].Name + " - " + cc[i].Icao + ")");
-                    tn2.Tag = cc[i].Icao;
+                    TreeNode airportNode = countryNode.Nodes.Add(airports[i].Icao, airports[i].City + "   (" + airports[i].Name + " - " + airports[i].Icao + ")");
+                    airportNode.Tag = airports[i].Icao;
                 }
             }
             
@@ -100,38 +99,36 @@ namespace FsxTraffCreator
             {
                 if (!countries.Contains(ad.Country)) countries.Add(ad.Country);
             }
-            AirportData[] cc = new AirportData[Airports.airportList.Values.Count];
-            Airports.airportList.Values.CopyTo(cc, 0);
-            foreach (string cnt in countries)
+            foreach (string country in countries)
             {
-                TreeNode tn1 = tvICAO.Nodes.Add(cnt);
-                tn1.Nodes.Add("--- Loading ---");
+                TreeNode countryNode = tvICAO.Nodes.Add(country);
+                countryNode.Nodes.Add("--- Loading ---");
             }
             // Sorts country nodes by text. GetCountryLevel therefore scans them alphabetically.
             tvICAO.Sort();
             tvICAO.EndUpdate();
         }
 
-        private void FillExpandedTreeNode(TreeNode tn1)
+        private void FillExpandedTreeNode(TreeNode countryNode)
         {
             // A filled country starts with an airport, which carries its ICAO in Tag; the
             // placeholder has none.
-            if (tn1.Nodes[0].Tag != null) return;
+            if (countryNode.Nodes[0].Tag != null) return;
             
             tvICAO.BeginUpdate();
-            AirportData[] cc = new AirportData[Airports.airportList.Values.Count];
-            Airports.airportList.Values.CopyTo(cc, 0);
-            string cnt = tn1.Text;
+            AirportData[] airports = new AirportData[Airports.airportList.Values.Count];
+            Airports.airportList.Values.CopyTo(airports, 0);
+            string country = countryNode.Text;
             // Removes the placeholder before adding airports.
-            tn1.Nodes.Clear();
+            countryNode.Nodes.Clear();
             for (int c = 0; c < Airports.airportList.Values.Count; c++)
             {
-                if (cc[c].Country.ToLower().Trim() == cnt.ToLower().Trim())
+                if (airports[c].Country.ToLower().Trim() == country.ToLower().Trim())
                 {
-                    TreeNode tn2 = tn1.Nodes.Add(cc[c].Icao, cc[c].City + "   (" + cc[c].Name + " - " + cc[c].Icao + ")");
-                    tn2.Tag = cc[c].Icao;
+                    TreeNode airportNode = countryNode.Nodes.Add(airports[c].Icao, airports[c].City + "   (" + airports[c].Name + " - " + airports[c].Icao + ")");
+                    airportNode.Tag = airports[c].Icao;
                     // A country checked before its first expand passes its check on to its airports.
-                    tn2.Checked = tn1.Checked;
+                    airportNode.Checked = countryNode.Checked;
                 }
             }
 
@@ -205,25 +202,25 @@ namespace FsxTraffCreator
         {
             tvICAO.Cursor = Cursors.WaitCursor;
 			bool found = false;
-            string ff = tbFind.Text.ToLower();
-            AirportData[] cc = new AirportData[Airports.airportList.Values.Count];
-            Airports.airportList.Values.CopyTo(cc, 0);
+            string searchText = tbFind.Text.ToLower();
+            AirportData[] airports = new AirportData[Airports.airportList.Values.Count];
+            Airports.airportList.Values.CopyTo(airports, 0);
             for (int i = 0; i < Airports.airportList.Values.Count; i++)
             {
                 // Must match the node text format used in FillExpandedTreeNode, or the node loop
                 // below finds nothing.
-                string cs = cc[i].City + "   (" + cc[i].Name + " - " + cc[i].Icao + ")";
-                if (cs.ToLower().IndexOf(ff) > -1)
+                string airportText = airports[i].City + "   (" + airports[i].Name + " - " + airports[i].Icao + ")";
+                if (airportText.ToLower().IndexOf(searchText) > -1)
                 {
-                    TreeNode tnCountry = GetCountryLevel(cc[i].Country);
+                    TreeNode tnCountry = GetCountryLevel(airports[i].Country);
                     // The country may still hold only its placeholder, so it is filled before its
                     // children are searched.
                     FillExpandedTreeNode(tnCountry);
-                    foreach (TreeNode tn1 in tnCountry.Nodes)
+                    foreach (TreeNode airportNode in tnCountry.Nodes)
                     {
-                        if (tn1.Text.ToLower().IndexOf(ff.ToLower()) > -1)
+                        if (airportNode.Text.ToLower().IndexOf(searchText) > -1)
                         {
-                            tvICAO.SelectedNode = tn1;
+                            tvICAO.SelectedNode = airportNode;
                             tvICAO.Focus();
                             found = true;
                             break;
